@@ -1,0 +1,15 @@
+// Stand-in for the OtherLoader mod (h3vr.otherloader): records the item bundles registered with it.
+using System.Collections.Generic;
+
+namespace OtherLoader
+{
+    public class OtherLoader
+    {
+        public static readonly List<string[]> DirectLoads = new List<string[]>();
+
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        {
+            DirectLoads.Add(new[] { folderPath, guid, dependancies, loadFirst, loadAny, loadLast });
+        }
+    }
+}
