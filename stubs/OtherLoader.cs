@@ -7,9 +7,9 @@ namespace OtherLoader
     {
         public static readonly List<string[]> DirectLoads = new List<string[]>();
 
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
         {
-            DirectLoads.Add(new[] { folderPath, guid, dependancies, loadFirst, loadAny, loadLast });
+            DirectLoads.Add(new[] { folderPath, guid, dependencies, loadFirst, loadAny, loadLast });
         }
     }
 }
